@@ -178,10 +178,8 @@ namespace KnihaJizd
 
 		public static void VytvorAutomobil(String nazev, String typ, String spz, String palivo, double objem_nadrze)
 		{
-			String codeBase = System.Reflection.Assembly.GetCallingAssembly().GetName().CodeBase;
-			// The data folder sits beside the calling assembly; CodeBase is a URI, so this assumes
-			// a backslash appears in it.
-			String dataFolder = codeBase.Substring(0, codeBase.LastIndexOf("\\")) + "\\data\\";
+			// The data folder sits beside the calling assembly, in the folder of its Location.
+			String dataFolder = Path.GetDirectoryName(System.Reflection.Assembly.GetCallingAssembly().Location) + "\\data\\";
 			if (Directory.Exists(dataFolder + nazev))
 				MessageBox.Show("Automobil stejného názvu již existuje.", "Chyba");
 			else
