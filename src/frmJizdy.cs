@@ -120,6 +120,8 @@ namespace KnihaJizd
                         | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Top;
             this.listView.TabIndex = 1;
+            // Set after Anchor, which clears it: the list fills the form below the toolbar.
+            this.listView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listView.View = System.Windows.Forms.View.Details;
             // 
             // columnHeader1

@@ -76,6 +76,8 @@ namespace KnihaJizd
                         | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Top;
             this.listView.TabIndex = 3;
+            // Set after Anchor, which clears it: the list fills the form below the toolbar.
+            this.listView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listView.View = System.Windows.Forms.View.Details;
             // 
             // columnHeader1
