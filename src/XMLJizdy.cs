@@ -27,12 +27,13 @@ namespace KnihaJizd
         }
 
         /// <summary>
-        /// Orders trips by date. This never returns 0, so trips on the same day are always treated
-        /// as unequal and their relative order after sorting is not fixed.
+        /// Orders trips by date, and trips of the same date by their start odometer reading, so
+        /// their order stays the same at every sort.
         /// </summary>
         public static int SeradJizdy(Jizda x, Jizda y)
         {
             if (x.Datum < y.Datum) return -1;
+            else if (x.Datum == y.Datum) return x.stavPocatecni.CompareTo(y.stavPocatecni);
             else return 1;
         }
 

@@ -28,12 +28,13 @@ namespace KnihaJizd
         }
 
         /// <summary>
-        /// Orders records by date. This never returns 0, so records with the same date are always
-        /// treated as unequal and their relative order after sorting is not fixed.
+        /// Orders records by date, and records of the same date by their odometer reading, so their
+        /// order stays the same at every sort.
         /// </summary>
         public static int SeraditTankovani(Tankovani x, Tankovani y)
         {
             if (x.Datum < y.Datum) return -1;
+            else if (x.Datum == y.Datum) return x.stavTachometru.CompareTo(y.stavTachometru);
             else return 1;
         }
 

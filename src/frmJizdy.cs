@@ -174,6 +174,8 @@ namespace KnihaJizd
                 // Rows follow list order, so a row index is also the list index that vybrana uses.
                 listView.Items.Add(new ListViewItem(new string[] { jizda.Datum.ToShortDateString(), jizda.jizdaOdkud, jizda.jizdaKam }));
             }
+            // The refreshed list has no row selected.
+            vybrana = -1;
         }
 
         private void Pridat()
@@ -264,7 +266,7 @@ namespace KnihaJizd
 
         private void listView_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Keeps the last focused row. The value is not reset when the list is refreshed.
+            // Keeps the last focused row; Nacti() resets it when the list is refreshed.
             if (listView.FocusedItem != null) vybrana = listView.FocusedItem.Index;
         }
 

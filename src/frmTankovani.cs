@@ -176,6 +176,8 @@ namespace KnihaJizd
             {
                 listView.Items.Add(new ListViewItem(new string[] { l_tankovani.Datum.ToShortDateString(), l_tankovani.palivoNabrano.ToString(), l_tankovani.cenaCelkova.ToString() }));
             }
+            // The refreshed list has no row selected.
+            vybrana = -1;
         }
 
         private void Pridat()
@@ -264,7 +266,7 @@ namespace KnihaJizd
 
         private void listView_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Keeps the last focused row. The value is not reset when the list is refreshed.
+            // Keeps the last focused row; Nacti() resets it when the list is refreshed.
             if (listView.FocusedItem != null) vybrana = listView.FocusedItem.Index;
         }
 
