@@ -58,8 +58,10 @@ namespace KnihaJizd
 				foreach (DirectoryInfo slozka in new DirectoryInfo(this.dataFolder).GetDirectories())
 					this.cbAutomobil.Items.Add(slozka.Name);
 
+			// Choosing the car again loads it through Vyber; a car that is gone stays unchosen.
+			this.auto = null;
 			this.cbAutomobil.SelectedItem = vybrany;
-			this.Vyber(null, EventArgs.Empty);
+			this.Zobraz();
 		}
 
 		private void Zobraz()
