@@ -42,6 +42,13 @@ namespace KnihaJizd
             // Sorts the caller's list in place, so the file and the list share the same date
             // order.
             jizdy.Sort(SeradJizdy);
+            // A file that failed to load is left as it is, so the trips it holds are not
+            // overwritten.
+            if (!nacteno)
+            {
+                MessageBox.Show("Jízdy nelze uložit, XML soubor se nepodařilo načíst.", "Chyba");
+                return;
+            }
             // Rebuilds the file from scratch. Every earlier item under the root is dropped before
             // the list is written out.
             xml.DocumentElement.RemoveAll();
@@ -119,10 +126,11 @@ namespace KnihaJizd
 
             try
             {
-                // If the content is malformed, only a warning is shown. Parsing then runs on
-                // whatever the document holds, and with nothing loaded no items are found and the
-                // list stays empty.
+                // If the content is malformed, a warning is shown. Parsing then runs on whatever the
+                // document holds, and with nothing loaded no items are found and the list stays
+                // empty; UlozXML then refuses to overwrite the file.
                 xml.Load(xml_soubor); 
+                nacteno = true;
             }
             catch (XmlException)
             {
@@ -210,6 +218,7 @@ namespace KnihaJizd
         private string auto;
         private XmlDocument xml;
         private string xml_soubor;
+        private bool nacteno;
         private List<Jizda> jizdy;
     }
 }

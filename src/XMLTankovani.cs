@@ -43,6 +43,13 @@ namespace KnihaJizd
             // Sorts the caller's list in place, so the file and the list share the same date
             // order.
             tankovani.Sort(SeraditTankovani);
+            // A file that failed to load is left as it is, so the records it holds are not
+            // overwritten.
+            if (!nacteno)
+            {
+                MessageBox.Show("Tankování nelze uložit, XML soubor se nepodařilo načíst.", "Chyba");
+                return;
+            }
             // Rebuilds the file from scratch. Every earlier item under the root is dropped before
             // the list is written out.
             xml.DocumentElement.RemoveAll();
@@ -121,10 +128,11 @@ namespace KnihaJizd
 
             try
             {
-                // If the content is malformed, only a warning is shown. Parsing then runs on
-                // whatever the document holds, and with nothing loaded no items are found and the
-                // list stays empty.
+                // If the content is malformed, a warning is shown. Parsing then runs on whatever the
+                // document holds, and with nothing loaded no items are found and the list stays
+                // empty; UlozXML then refuses to overwrite the file.
                 xml.Load(xml_soubor);
+                nacteno = true;
             }
             catch (XmlException)
             {
@@ -211,6 +219,7 @@ namespace KnihaJizd
         private string auto;
         private XmlDocument xml;
         private string xml_soubor;
+        private bool nacteno;
         private List<Tankovani> tankovani;
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Xunit;
 
@@ -39,6 +40,26 @@ namespace KnihaJizd.Tests
 				Assert.Equal("Brno - Olomouc", a.JizdaTrasaPosledni);
 				Assert.Equal("500", a.TankovaniVzdalenostEvidovana);
 			}
+			slozka.Delete(true);
+		}
+
+		[Fact]
+		public void PoskozenySouborSeNeprepise()
+		{
+			DirectoryInfo slozka = Obsluha.NovaSlozka();
+			String jizdy = Path.Combine(slozka.FullName, "jizdy.xml"), tankovani = Path.Combine(slozka.FullName, "tankovani.xml");
+			File.WriteAllText(jizdy, "");
+			File.WriteAllText(tankovani, "<tankovani><polozka>");
+			Automobil auto = null;
+			Obsluha.Obsluz(() => auto = new Automobil(slozka), Obsluha.Stiskni("OK"), Obsluha.Stiskni("OK"));
+
+			List<String> zpravy = Obsluha.Obsluz(() =>
+			{
+				auto.vlozJizdu(new Jizda(10000, 10100, "Praha", "Brno", new DateTime(2026, 1, 1), "Jan"));
+				auto.vlozTankovani(new Tankovani(10000, 40, 1400, true, new DateTime(2026, 1, 1), "Jan"));
+			}, Obsluha.Stiskni("OK"), Obsluha.Stiskni("OK"));
+			Assert.Equal(new[] { "Jízdy nelze uložit, XML soubor se nepodařilo načíst.", "Tankování nelze uložit, XML soubor se nepodařilo načíst." }, zpravy);
+			Assert.Equal(new[] { "", "<tankovani><polozka>" }, new[] { File.ReadAllText(jizdy), File.ReadAllText(tankovani) });
 			slozka.Delete(true);
 		}
 	}
