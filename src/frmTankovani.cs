@@ -266,8 +266,9 @@ namespace KnihaJizd
 
         private void listView_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Keeps the last focused row; Nacti() resets it when the list is refreshed.
-            if (listView.FocusedItem != null) vybrana = listView.FocusedItem.Index;
+            // Keeps the selected row, or -1 when no row is selected; Nacti() resets it when the
+            // list is refreshed.
+            vybrana = listView.SelectedIndices.Count > 0 ? listView.SelectedIndices[0] : -1;
         }
 
         private void toolBar_ButtonClick(object sender, ToolBarButtonClickEventArgs e)

@@ -85,8 +85,12 @@ namespace KnihaJizd.Tests
 				ListViewItem radek = ((ListView)fr.Controls["listView"]).Items[0];
 				radek.Focused = true;
 				radek.Selected = true;
-				List<String> zpravy = Obsluha.Obsluz(() => { Obsluha.Zavolej(fr, "Vymazat"); Obsluha.Zavolej(fr, "Vymazat"); }, Obsluha.Stiskni("Yes"), Obsluha.Stiskni("OK"));
-				Assert.StartsWith("Není vybr", zpravy[1]);
+				radek.Selected = false;
+				// A row that is no longer selected is not deleted; after a deletion no row is selected.
+				List<String> zpravy = Obsluha.Obsluz(() => { Obsluha.Zavolej(fr, "Vymazat"); radek.Selected = true; Obsluha.Zavolej(fr, "Vymazat"); Obsluha.Zavolej(fr, "Vymazat"); },
+					Obsluha.Stiskni("OK"), Obsluha.Stiskni("Yes"), Obsluha.Stiskni("OK"));
+				Assert.StartsWith("Není vybr", zpravy[0]);
+				Assert.StartsWith("Není vybr", zpravy[2]);
 				fr.Close();
 			}
 			Assert.Equal(new[] { 10100, 10500 }, new[] { jizdy.Single().stavPocatecni, tankovani.Single().stavTachometru });
