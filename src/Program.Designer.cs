@@ -152,7 +152,7 @@ namespace KnihaJizd {
 			this.chPlnaNadrz.Size = new System.Drawing.Size(234, 20);
 			this.chPlnaNadrz.TabIndex = 37;
 			this.chPlnaNadrz.Text = "Nabral jsem plnou nádrž";
-			this.chPlnaNadrz.TextChanged += new System.EventHandler(this.Zmena);
+			this.chPlnaNadrz.CheckStateChanged += new System.EventHandler(this.Zmena);
 			// 
 			// label4
 			// 

@@ -76,6 +76,11 @@ namespace KnihaJizd
 					MessageBox.Show("Stav tachometru musí být celé číslo!", "Chyba");
 					return;
 				}
+				catch (OverflowException)
+				{
+					MessageBox.Show("Stav tachometru musí být celé číslo!", "Chyba");
+					return;
+				}
 
 				this.jizda = new Jizda(Int32.Parse(this.tbStavPocatecni.Text), Int32.Parse(this.tbStavKoncovy.Text), this.tbOdkud.Text, this.tbKam.Text, this.dtDatum.Value, this.tbRidic.Text);
 				this.Close();

@@ -99,6 +99,11 @@ namespace KnihaJizd
 					MessageBox.Show("Stav tachometru musí být celé číslo!", "Chyba");
 					return;
 				}
+				catch (OverflowException)
+				{
+					MessageBox.Show("Stav tachometru musí být celé číslo!", "Chyba");
+					return;
+				}
 
 				try
 				{
