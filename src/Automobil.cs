@@ -38,7 +38,7 @@ namespace KnihaJizd
 			XmlDocument xml = new XmlDocument();
 
 			XmlNode deklarace = xml.CreateNode(XmlNodeType.XmlDeclaration, "", "");
-			XmlNode kniha = xml.CreateElement("informace");
+			XmlNode informace = xml.CreateElement("informace");
 			XmlNode nazev_node = xml.CreateElement("nazev");
 			XmlNode typ_node = xml.CreateElement("typ");
 			XmlNode spz_node = xml.CreateElement("spz");
@@ -51,14 +51,14 @@ namespace KnihaJizd
 			palivo_node.InnerText = palivo;
 			objem_nadrze_node.InnerText = objem_nadrze.ToString();
 
-			kniha.AppendChild(nazev_node);
-			kniha.AppendChild(typ_node);
-			kniha.AppendChild(spz_node);
-			kniha.AppendChild(palivo_node);
-			kniha.AppendChild(objem_nadrze_node);
+			informace.AppendChild(nazev_node);
+			informace.AppendChild(typ_node);
+			informace.AppendChild(spz_node);
+			informace.AppendChild(palivo_node);
+			informace.AppendChild(objem_nadrze_node);
 
 			xml.AppendChild(deklarace);
-			xml.AppendChild(kniha);
+			xml.AppendChild(informace);
 			// Unlike the constructor, this path is joined with no separator, so the folder passed
 			// in must already end in a backslash.
 			xml.Save(auto + "info.xml");
@@ -125,8 +125,8 @@ namespace KnihaJizd
 			XmlNode deklarace = xml.CreateNode(XmlNodeType.XmlDeclaration, "", "");
 			xml.AppendChild(deklarace);
 
-			XmlNode kniha = xml.CreateElement("informace");
-			xml.AppendChild(kniha);
+			XmlNode informace = xml.CreateElement("informace");
+			xml.AppendChild(informace);
 
 			// Saved through a UTF-8 writer rather than by file name, so the declaration with no
 			// version still produces a loadable file.

@@ -114,9 +114,9 @@ namespace KnihaJizd
         {
             XmlDocument xml = new XmlDocument();
             XmlNode deklaration = xml.CreateNode(XmlNodeType.XmlDeclaration, "", "");
-            XmlNode jizdy = xml.CreateElement("tankovani");
+            XmlNode tankovani = xml.CreateElement("tankovani");
             xml.AppendChild(deklaration);
-            xml.AppendChild(jizdy);
+            xml.AppendChild(tankovani);
             xml.Save(auto.FullName + "\\tankovani.xml");
         }
 
@@ -154,26 +154,26 @@ namespace KnihaJizd
             
             foreach (XmlNode xml_polozka in xml_polozky)
             {
-                Tankovani l_jizda = new Tankovani();
+                Tankovani l_tankovani = new Tankovani();
 
                 foreach (XmlNode xml_pole in xml_polozka)
                 {
                     switch (xml_pole.Name)
                     {
                         case "stav_tachometru":
-                            l_jizda.stavTachometru = int.Parse(xml_pole.InnerText);
+                            l_tankovani.stavTachometru = int.Parse(xml_pole.InnerText);
                             break;
                         case "palivo_nabrano":
-                            l_jizda.palivoNabrano = double.Parse(xml_pole.InnerText);
+                            l_tankovani.palivoNabrano = double.Parse(xml_pole.InnerText);
                             break;
                         case "cena_celkova":
-                            l_jizda.cenaCelkova = double.Parse(xml_pole.InnerText);
+                            l_tankovani.cenaCelkova = double.Parse(xml_pole.InnerText);
                             break;
                         case "plna_nadrz":
                             // Only "true" or "True" counts as a full tank. bool.ToString writes
                             // "True"; any other text is read as false.
-                            if (xml_pole.InnerText.Equals("true") || xml_pole.InnerText.Equals("True")) l_jizda.plnaNadrz = true;
-                            else l_jizda.plnaNadrz = false;
+                            if (xml_pole.InnerText.Equals("true") || xml_pole.InnerText.Equals("True")) l_tankovani.plnaNadrz = true;
+                            else l_tankovani.plnaNadrz = false;
                             break;
                         case "datum":
                             // Reads the date by fixed positions of "dd.MM.yyyy". For example,
@@ -181,14 +181,14 @@ namespace KnihaJizd
                             rok = int.Parse(xml_pole.InnerText.Substring(6, 4));
                             mesic = int.Parse(xml_pole.InnerText.Substring(3, 2));
                             den = int.Parse(xml_pole.InnerText.Substring(0, 2));
-                            l_jizda.Datum = new DateTime(rok, mesic, den);
+                            l_tankovani.Datum = new DateTime(rok, mesic, den);
                             break;
                         case "ridic":
-                            l_jizda.Ridic = xml_pole.InnerText;
+                            l_tankovani.Ridic = xml_pole.InnerText;
                             break;
                     }
                 }
-                tankovani.Add(l_jizda);
+                tankovani.Add(l_tankovani);
             }
             SeradVycet();
         }
